@@ -1,0 +1,31 @@
+using System;
+using System.Windows.Forms;
+using FastColoredTextBoxNS;
+using Ocular.Document;
+
+namespace Ocular
+{
+    public partial class MainForm : Form
+    {
+        public DocumentSettings DocumentSettings = new DocumentSettings();
+
+        public MainForm()
+        {
+            InitializeComponent();
+        }
+
+        // The box of the selected tab; DocsOpen is kept in tab order.
+        public FastColoredTextBox CurrentBox
+        {
+            get
+            {
+                return DocumentSettings.DocsOpen[TabControl1.TabPages.SelectedIndex()].fastTxt;
+            }
+        }
+
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            DocumentSettings.AddDocument(TabControl1, "Untitled", "Untitled");
+        }
+    }
+}
