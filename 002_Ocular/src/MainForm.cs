@@ -8,6 +8,7 @@ namespace Ocular
     public partial class MainForm : Form
     {
         public DocumentSettings DocumentSettings = new DocumentSettings();
+        private FileOpenSave fileOpenSave = new FileOpenSave();
 
         public MainForm()
         {
@@ -26,6 +27,21 @@ namespace Ocular
         private void MainForm_Load(object sender, EventArgs e)
         {
             DocumentSettings.AddDocument(TabControl1, "Untitled", "Untitled");
+        }
+
+        private void openToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            fileOpenSave.OpenFile(TabControl1);
+        }
+
+        private void saveToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            fileOpenSave.QuickFileSaveAs();
+        }
+
+        private void saveAsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            fileOpenSave.SaveFileAs();
         }
     }
 }

@@ -1,0 +1,43 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Ocular.Tests
+{
+    static class Gui
+    {
+        public static ToolStripMenuItem MenuItem(Form form, string menu, string item)
+        {
+            ToolStripMenuItem menuItem = form.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Single(i => i.Text == menu);
+            return menuItem.DropDownItems.Cast<ToolStripMenuItem>().Single(i => i.Text == item);
+        }
+
+        // Runs opensDialog while a timer answers the file dialog it shows: the file name goes into
+        // the dialog's file-name box (the upper of its two plain ComboBoxes), then the button named
+        // by buttonText ("Open", "Save" or "Cancel") is clicked.
+        public static void AnswerFileDialog(string fileName, string buttonText, Action opensDialog)
+        {
+            using (Timer timer = new Timer())
+            {
+                timer.Interval = 100;
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form form in Application.OpenForms)
+                    {
+                        ComboBox fileNameBox = form.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).FirstOrDefault();
+                        Button button = form.Controls.OfType<Button>().FirstOrDefault(b => b.Text == buttonText);
+                        if (fileNameBox != null && button != null)
+                        {
+                            timer.Stop();
+                            fileNameBox.Text = fileName;
+                            button.PerformClick();
+                            return;
+                        }
+                    }
+                };
+                timer.Start();
+                opensDialog();
+            }
+        }
+    }
+}
