@@ -33,6 +33,8 @@ namespace Ocular
             this.openToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saveAsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.editToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.loremIpsumToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.TabControl1 = new MdiTabControl.TabControl();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
@@ -40,7 +42,8 @@ namespace Ocular
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.fileToolStripMenuItem});
+            this.fileToolStripMenuItem,
+            this.editToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(784, 24);
@@ -81,6 +84,21 @@ namespace Ocular
             this.saveAsToolStripMenuItem.Text = "Save As";
             this.saveAsToolStripMenuItem.Click += new System.EventHandler(this.saveAsToolStripMenuItem_Click);
             // 
+            // editToolStripMenuItem
+            // 
+            this.editToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.loremIpsumToolStripMenuItem});
+            this.editToolStripMenuItem.Name = "editToolStripMenuItem";
+            this.editToolStripMenuItem.Size = new System.Drawing.Size(39, 20);
+            this.editToolStripMenuItem.Text = "Edit";
+            // 
+            // loremIpsumToolStripMenuItem
+            // 
+            this.loremIpsumToolStripMenuItem.Name = "loremIpsumToolStripMenuItem";
+            this.loremIpsumToolStripMenuItem.Size = new System.Drawing.Size(142, 22);
+            this.loremIpsumToolStripMenuItem.Text = "Lorem Ipsum";
+            this.loremIpsumToolStripMenuItem.Click += new System.EventHandler(this.loremIpsumToolStripMenuItem_Click);
+            // 
             // TabControl1
             // 
             this.TabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -114,6 +132,8 @@ namespace Ocular
         private System.Windows.Forms.ToolStripMenuItem openToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem saveToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem saveAsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem editToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem loremIpsumToolStripMenuItem;
         public MdiTabControl.TabControl TabControl1;
     }
 }

@@ -43,5 +43,11 @@ namespace Ocular
         {
             fileOpenSave.SaveFileAs();
         }
+
+        // Puts the placeholder text at the caret, in place of the selection if there is one.
+        private void loremIpsumToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            CurrentBox.SelectedText = new LoremIpsum().FullText;
+        }
     }
 }
