@@ -7,10 +7,8 @@ namespace Ocular.Tests
         [Fact]
         public void LoremIpsumGoesInAtTheCaret()
         {
-            Program.mainForm = new MainForm();
-            using (MainForm mainForm = Program.mainForm)
+            using (MainForm mainForm = Gui.ShowMainForm())
             {
-                mainForm.Show();
                 mainForm.CurrentBox.Text = "ab";
                 mainForm.CurrentBox.Select(1, 0);
 

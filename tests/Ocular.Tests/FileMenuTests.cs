@@ -12,8 +12,7 @@ namespace Ocular.Tests
         public FileMenuTests()
         {
             Directory.CreateDirectory(dir);
-            Program.mainForm = mainForm = new MainForm();
-            mainForm.Show();
+            mainForm = Gui.ShowMainForm();
         }
 
         public void Dispose()
@@ -105,6 +104,17 @@ namespace Ocular.Tests
             Assert.Equal("saved text", File.ReadAllText(path));
             Assert.Equal(path, mainForm.DocumentSettings.DocsOpen[0].Name);
             Assert.Equal("saved.txt", mainForm.DocumentSettings.DocsOpen[0].Text);
+        }
+
+        [Fact]
+        public void SaveAsCancelledWritesNothingAndKeepsTheTab()
+        {
+            string path = Path.Combine(dir, "unsaved.txt");
+
+            Gui.AnswerFileDialog(path, "Cancel", () => Gui.MenuItem(mainForm, "File", "Save As").PerformClick());
+
+            Assert.False(File.Exists(path));
+            Assert.Equal("Untitled", mainForm.DocumentSettings.DocsOpen[0].Name);
         }
     }
 }

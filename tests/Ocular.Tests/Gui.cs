@@ -6,6 +6,14 @@ namespace Ocular.Tests
 {
     static class Gui
     {
+        // Creates the main window, puts it in Program.mainForm as Main does, and shows it.
+        public static MainForm ShowMainForm()
+        {
+            Program.mainForm = new MainForm();
+            Program.mainForm.Show();
+            return Program.mainForm;
+        }
+
         public static ToolStripMenuItem MenuItem(Form form, string menu, string item)
         {
             ToolStripMenuItem menuItem = form.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Single(i => i.Text == menu);

@@ -10,11 +10,8 @@ namespace Ocular.Tests
         [Fact]
         public void MainWindowOpensWithOneUntitledDocument()
         {
-            Program.mainForm = new MainForm();
-            using (MainForm mainForm = Program.mainForm)
+            using (MainForm mainForm = Gui.ShowMainForm())
             {
-                mainForm.Show();
-
                 Assert.Single(mainForm.DocumentSettings.DocsOpen);
                 Assert.Equal("Untitled", mainForm.DocumentSettings.DocsOpen[0].Name);
                 Assert.Equal("Untitled", mainForm.DocumentSettings.DocsOpen[0].Text);
