@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace Ocular.Tests
@@ -64,6 +65,19 @@ namespace Ocular.Tests
         }
 
         [Fact]
+        public void OpenOfALockedFileTellsTheUserAndAddsNoTab()
+        {
+            string path = WriteFile("locked.txt", "locked text");
+
+            using (new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            {
+                Assert.Equal(new[] { "locked.txt" }, Gui.ClickMessageBoxes("OK", () => Open(path)));
+            }
+
+            Assert.Single(mainForm.DocumentSettings.DocsOpen);
+        }
+
+        [Fact]
         public void SaveWritesTheSelectedTabToItsFile()
         {
             string path = WriteFile("note.txt", "old text");
@@ -73,6 +87,29 @@ namespace Ocular.Tests
             Gui.MenuItem(mainForm, "File", "Save").PerformClick();
 
             Assert.Equal("new text", File.ReadAllText(path));
+        }
+
+        [Fact]
+        public void SaveAndSaveAsOntoALockedFileTellTheUserAndKeepTheTab()
+        {
+            string path = WriteFile("busy.txt", "busy text");
+            string other = WriteFile("other.txt", "other text");
+            Open(path);
+            mainForm.CurrentBox.Text = "edited";
+
+            // The files' text isn't checked: Mono empties a file that is locked in this way before
+            // it refuses to write it.
+            using (new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            using (new FileStream(other, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            {
+                Assert.Equal(new[] { "busy.txt" }, Gui.ClickMessageBoxes("OK", () => Gui.MenuItem(mainForm, "File", "Save").PerformClick()));
+                // The first box asks whether to replace other.txt; the second tells that it could not be written.
+                Assert.Equal("other.txt", Gui.ClickMessageBoxes("OK", () =>
+                    Gui.AnswerFileDialog(other, "Save", () => Gui.MenuItem(mainForm, "File", "Save As").PerformClick())).Last());
+            }
+
+            Assert.Equal(path, mainForm.DocumentSettings.DocsOpen[1].Name);
+            Assert.Equal("busy.txt", mainForm.DocumentSettings.DocsOpen[1].Text);
         }
 
         [Fact]

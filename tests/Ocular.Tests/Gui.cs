@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -46,6 +47,33 @@ namespace Ocular.Tests
                 timer.Start();
                 opensDialog();
             }
+        }
+
+        // Runs opensBox while a timer clicks the button named buttonText on each message box
+        // shown meanwhile, and returns those boxes' captions in the order they were shown.
+        public static string[] ClickMessageBoxes(string buttonText, Action opensBox)
+        {
+            List<Form> boxes = new List<Form>();
+            using (Timer timer = new Timer())
+            {
+                timer.Interval = 100;
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form form in Application.OpenForms)
+                    {
+                        Button button = form.Controls.OfType<Button>().FirstOrDefault(b => b.Text == buttonText);
+                        if (button != null && !form.Controls.OfType<ComboBox>().Any() && !boxes.Contains(form))
+                        {
+                            boxes.Add(form);
+                            button.PerformClick();
+                            return;
+                        }
+                    }
+                };
+                timer.Start();
+                opensBox();
+            }
+            return boxes.Select(box => box.Text).ToArray();
         }
     }
 }

@@ -22,16 +22,25 @@ namespace Ocular.Document
                 string fileText;
                 string docName = System.IO.Path.GetFileName(fileDoc);
 
+                // The whole file is read as text in one call, before any tab is added, so a
+                // missing, locked or unreadable file is reported and leaves no tab bound to it.
+                try
+                {
+                    fileText = System.IO.File.ReadAllText(fileDoc);
+                }
+                catch (System.Exception ex) when (ex is System.IO.IOException || ex is System.UnauthorizedAccessException)
+                {
+                    MessageBox.Show(ex.Message, docName);
+                    return;
+                }
+
                 DocumentSettings documentSettings = Program.mainForm.DocumentSettings;
-                // AddDocument runs before the text is read, so CurrentBox on the next line is
+                // AddDocument runs before the text is shown, so CurrentBox on the next line is
                 // expected to be the box of the newly added tab; swapping the order would load the
                 // file into the previously selected tab.
                 documentSettings.AddDocument(tabControl, fileDoc, docName);
 
                 FastColoredTextBox currentDocument = Program.mainForm.CurrentBox;
-                // The whole file is read as text in one call; a missing or locked file throws here
-                // after the tab has already been added.
-                fileText = System.IO.File.ReadAllText(fileDoc);
                 currentDocument.Text = fileText;
             }
         }
@@ -47,9 +56,17 @@ namespace Ocular.Document
                 FastColoredTextBox currentDocument = Program.mainForm.CurrentBox;
                 string fileText = currentDocument.Text;
 
-                // The file is written before the tab is renamed, so if the write throws, the tab
-                // keeps its old path and title.
-                System.IO.File.WriteAllText(filePath, fileText);
+                // The file is written before the tab is renamed, so if the write fails, the user is
+                // told and the tab keeps its old path and title.
+                try
+                {
+                    System.IO.File.WriteAllText(filePath, fileText);
+                }
+                catch (System.Exception ex) when (ex is System.IO.IOException || ex is System.UnauthorizedAccessException)
+                {
+                    MessageBox.Show(ex.Message, System.IO.Path.GetFileName(filePath));
+                    return;
+                }
 
                 DocumentSettings documentSettings = Program.mainForm.DocumentSettings;
                 // The selected tab index doubles as the index into DocsOpen, so both lists must
@@ -70,7 +87,14 @@ namespace Ocular.Document
             // written; callers must use SaveFileAs to give it a real path first.
             if (filePath != "Untitled")
             {
-                System.IO.File.WriteAllText(filePath, currentDocument.Text);
+                try
+                {
+                    System.IO.File.WriteAllText(filePath, currentDocument.Text);
+                }
+                catch (System.Exception ex) when (ex is System.IO.IOException || ex is System.UnauthorizedAccessException)
+                {
+                    MessageBox.Show(ex.Message, System.IO.Path.GetFileName(filePath));
+                }
             }
         }
     }
