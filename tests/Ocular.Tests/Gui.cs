@@ -62,7 +62,7 @@ namespace Ocular.Tests
                     foreach (Form form in Application.OpenForms)
                     {
                         Button button = form.Controls.OfType<Button>().FirstOrDefault(b => b.Text == buttonText);
-                        if (button != null && !form.Controls.OfType<ComboBox>().Any() && !boxes.Contains(form))
+                        if (button != null && !boxes.Contains(form))
                         {
                             boxes.Add(form);
                             button.PerformClick();
