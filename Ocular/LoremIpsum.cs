@@ -1,27 +1,12 @@
 namespace Ocular {
   /// <summary>
-  /// Holds one fixed block of placeholder Latin text. The class is internal (it has no access
-  /// modifier), so only code in this assembly can create it.
+  /// Holds one fixed block of placeholder Latin text.
   /// </summary>
   class LoremIpsum {
-    /// <summary>
-    /// The field initializer for FullText runs before this empty body, so FullText is already set
-    /// when the constructor returns. Any setup added here would see the full text in place.
-    /// </summary>
     public LoremIpsum() {}
 
     /// <summary>
-    /// This is a verbatim string, so every line break between the quotes becomes part of the value.
-    /// Paragraphs are separated by one empty line, and the first and last few sentences each sit on
-    /// their own line. The break characters are whatever the source file is saved with: CRLF gives
-    /// "\r\n" and LF gives "\n". Changing the file's line endings therefore changes this string's
-    /// content and length without any visible edit. Backslashes are taken literally, and a double
-    /// quote inside the text would have to be written twice. The text starts right after the
-    /// opening quote with no leading break. It ends at the closing quote with no trailing break, so
-    /// text placed after it continues on the same last line. The field is public and not readonly,
-    /// so a caller can replace it on one instance without affecting any other instance. Every
-    /// instance starts with a reference to the same interned literal rather than its own copy.
-    /// Strings are immutable, so that shared literal itself cannot be altered through this field.
+    /// A verbatim string: its line breaks are those the source file is saved with.
     /// </summary>
     public string FullText = @"Lorem ipsum dolor sit amet, consectetur adipiscing elit.
 Integer lacus ante, rutrum et elit sit amet, pharetra tincidunt nulla.
